@@ -18,9 +18,10 @@ static class Program {
 			Console.Error.WriteLine ("usage: dotnet run --project Player -- <bank> <level> [<width> <height>]");
 			return 1;
 		}
-		Type bank = Host.Banks ().FirstOrDefault (type => type.Name == args [0]);
+		Type[] banks = Host.Banks ();
+		Type bank = banks.FirstOrDefault (type => type.Name == args [0]);
 		if (bank == null) {
-			Console.Error.WriteLine ("No bank " + args [0] + ". The banks: " + string.Join (", ", Host.Banks ().Select (type => type.Name)));
+			Console.Error.WriteLine ("No bank " + args [0] + ". The banks: " + string.Join (", ", banks.Select (type => type.Name)));
 			return 1;
 		}
 		Screen.width = args.Length == 4 ? int.Parse (args [2]) : 1080;
