@@ -783,7 +783,7 @@ public class DaftarSoalKuisBahasa : Soal
 		level_4[counter] = new SoalKuis();
 		{
 			level_4[counter].isi_soal = "Manakah di bawah ini yang termasuk kata baku?";
-			level_4[counter].jawaban = "D";
+			level_4[counter].jawaban = "C";
 			level_4[counter].pilihanA = "tekhnik";
 			level_4[counter].pilihanB = "organization";
 			level_4[counter].pilihanC = "kuitansi";
@@ -1175,7 +1175,7 @@ public class DaftarSoalKuisBahasa : Soal
 		level_5[counter] = new SoalKuis();
 		{
 			level_5[counter].isi_soal = "Kata turunan di bawah ini yang sesuai dengan kaidah ejaan resmi adalah…";
-			level_5[counter].jawaban = "A";
+			level_5[counter].jawaban = "C";
 			level_5[counter].pilihanA = "Dwi fungsi";
 			level_5[counter].pilihanB = "Antar bangsa";
 			level_5[counter].pilihanC = "Tanggung jawab";

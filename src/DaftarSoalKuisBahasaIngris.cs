@@ -431,7 +431,7 @@ public class DaftarSoalKuisBahasaIngris : Soal
 		level_2 [i].pilihanB = "3 – 4 – 6 – 1 – 8 – 5 – 7 – 2";
 		level_2 [i].pilihanC = "3 – 6 – 1 – 5 – 7 – 8 – 2 – 4";
 		// This is the last of the 20 level_2 entries, at index 19, and no increment follows.
-		level_2 [i].pilihanD = "3 – 6 – 1 – 8 – 2 – 4 – 7 – 4";
+		level_2 [i].pilihanD = "3 – 6 – 1 – 8 – 2 – 5 – 7 – 4";
 	}
 
 	/// <summary>
@@ -479,7 +479,7 @@ public class DaftarSoalKuisBahasaIngris : Soal
 
 		level_3 [i] = new SoalKuis ();
 		level_3 [i].isi_soal = "Bogor is known as a rainy city. It rains almost everyday there. Look, there are black ... in the sky. It's going to rain again.";
-		level_3 [i].jawaban = "B";
+		level_3 [i].jawaban = "C";
 		level_3 [i].pilihanA = "Forests";
 		level_3 [i].pilihanB = "Tides";
 		level_3 [i].pilihanC = "Clouds";

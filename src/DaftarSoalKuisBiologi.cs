@@ -272,7 +272,7 @@ public class DaftarSoalKuisBiologi : Soal
 		x++;
 		level_2[x] = new Soal.SoalKuis();
 		level_2[x].isi_soal = "Bahan kimia pada rokok yang membuat ketagihan bagi penggunannya adalah ...";
-		level_2[x].jawaban = "B";
+		level_2[x].jawaban = "C";
 		level_2[x].pilihanA = "Tar";
 		level_2[x].pilihanB = "Morfin";
 		level_2[x].pilihanC = "Nikotin";
@@ -317,7 +317,7 @@ public class DaftarSoalKuisBiologi : Soal
 		x++;
 		level_2[x] = new Soal.SoalKuis();
 		level_2[x].isi_soal = "Ciri atau sifat pafa manusia diturunkan dari generasi ke generasi melalui…";
-		level_2[x].jawaban = "D";
+		level_2[x].jawaban = "C";
 		level_2[x].pilihanA = "Sel sperma";
 		level_2[x].pilihanB = "Sel telur";
 		level_2[x].pilihanC = "Sel gamet";
@@ -335,7 +335,7 @@ public class DaftarSoalKuisBiologi : Soal
 		x++;
 		level_2[x] = new Soal.SoalKuis();
 		level_2[x].isi_soal = "Ovarium adalah tempat terjadinya…";
-		level_2[x].jawaban = "A";
+		level_2[x].jawaban = "D";
 		level_2[x].pilihanA = "Fertilisasi";
 		level_2[x].pilihanB = "Implantasi";
 		level_2[x].pilihanC = "Perkembangan bayi";
@@ -497,7 +497,7 @@ public class DaftarSoalKuisBiologi : Soal
 		x++;
 		level_3[x] = new Soal.SoalKuis();
 		level_3[x].isi_soal = "Seseorang akan terinfeksi cacing pita apabila memakan daging yang mengandung ...";
-		level_3[x].jawaban = "B";
+		level_3[x].jawaban = "A";
 		level_3[x].pilihanA = "larva sistiserkus ";
 		level_3[x].pilihanB = "telur Taenia saginata ";
 		level_3[x].pilihanC = "cacing pita dewasa ";
@@ -578,7 +578,7 @@ public class DaftarSoalKuisBiologi : Soal
 		x++;
 		level_3[x] = new Soal.SoalKuis();
 		level_3[x].isi_soal = "Hewan yang suhu tubuhnya tidak dipengaruhi oleh suhu lingkungannya disebut ...";
-		level_3[x].jawaban = "D";
+		level_3[x].jawaban = "A";
 		level_3[x].pilihanA = "homoioterm ";
 		level_3[x].pilihanB = "berdarah dingin ";
 		level_3[x].pilihanC = "osmoregulasi ";
@@ -699,7 +699,7 @@ public void initiate_level_4()
 		x++;
 		level_4[x] = new Soal.SoalKuis();
 		level_4[x].isi_soal = "Sel pada Protista telah memiliki membran inti atau disebut juga organisme …";
-		level_4[x].jawaban = "B";
+		level_4[x].jawaban = "D";
 		level_4[x].pilihanA = "uniseluler ";
 		level_4[x].pilihanB = "multiseluler ";
 		level_4[x].pilihanC = "prokariotik ";
@@ -735,7 +735,7 @@ public void initiate_level_4()
 		x++;
 		level_4[x] = new Soal.SoalKuis();
 		level_4[x].isi_soal = "Pembuatan tempe dari kedelai memerlukan bantuan jamur ...";
-		level_4[x].jawaban = "C";
+		level_4[x].jawaban = "A";
 		level_4[x].pilihanA = "Rhizopus dari divisi Zygomycota ";
 		level_4[x].pilihanB = "Mucor dari divisi Zygomycota ";
 		level_4[x].pilihanC = "Rhizopus dari divisi Ascomycota ";

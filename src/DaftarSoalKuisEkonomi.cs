@@ -184,7 +184,7 @@ public class DaftarSoalKuisEkonomi : Soal
         level_1[inc].pilihanA = "Jumlah anggaran belanja meningkat setiap tahunnya";
         level_1[inc].pilihanB = "Jumlah anggaran pendapatan menurun setiap tahunnya";
         level_1[inc].pilihanC = "Jumlah anggaran belanja sama dengan jumlah anggaran pendapatan";
-        level_1[inc].pilihanD = "Jumlah anggaran belanja lebih kecil dari jumlah anggaran pendapatan";
+        level_1[inc].pilihanD = "Jumlah anggaran belanja lebih besar dari jumlah anggaran pendapatan";
         inc++;
 
         level_1[inc] = new SoalKuis();
@@ -300,7 +300,7 @@ public class DaftarSoalKuisEkonomi : Soal
 
         level_2[inc] = new SoalKuis();
         level_2[inc].isi_soal = "Berikut ini yang merupakan arti dari titik impas adalah.....";
-        level_2[inc].jawaban = "A";
+        level_2[inc].jawaban = "D";
 
         level_2[inc].pilihanA = "Besarnya konsumsi pada saat pendapatan nol";
         level_2[inc].pilihanB = "Besarnya tabungan tabungan sama dengan investasi";
@@ -960,7 +960,7 @@ public class DaftarSoalKuisEkonomi : Soal
 
         level_5[inc] = new SoalKuis();
         level_5[inc].isi_soal = "Manusia perlu ketenangan dan keamanan. Hal itu termasuk kebutuhan....";
-        level_5[inc].jawaban = "A";
+        level_5[inc].jawaban = "B";
 
         level_5[inc].pilihanA = "Jasmani";
         level_5[inc].pilihanB = "Rohani";
@@ -1050,7 +1050,7 @@ public class DaftarSoalKuisEkonomi : Soal
 
         level_5[inc] = new SoalKuis();
         level_5[inc].isi_soal = "Tindakan manusia untuk mencapai kemakmuran dengan melakukan tindakan-tindakan ekonomi disebut....";
-        level_5[inc].jawaban = "C";
+        level_5[inc].jawaban = "A";
 
         level_5[inc].pilihanA = "Tindakan ekonomi";
         level_5[inc].pilihanB = "Prinsip ekonomi";

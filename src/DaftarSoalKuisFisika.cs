@@ -95,7 +95,7 @@ public class DaftarSoalKuisFisika : Soal
 
 		level_1[i] = new SoalKuis();
 		level_1[i].isi_soal = "Benda yang bergerak jatuh bebas dari ketinggian tertentu disebut….";
-		level_1[i].jawaban = "D";
+		level_1[i].jawaban = "A";
 		level_1[i].pilihanA = "gerak lurus berubah beraturan";
 		level_1[i].pilihanB = "gerak belok lurus beraturan";
 		level_1[i].pilihanC = "gerak lurus berhente beraturan";
@@ -149,7 +149,7 @@ public class DaftarSoalKuisFisika : Soal
 
 		level_1[i] = new SoalKuis();
 		level_1[i].isi_soal = "Tujuan orang menggunakan katrol tetap adalah.. ";
-		level_1[i].jawaban = "A";
+		level_1[i].jawaban = "D";
 		level_1[i].pilihanA = "mengubah energi";
 		level_1[i].pilihanB = "menghilangkan energi";
 		level_1[i].pilihanC = "memperbesar kecepatan";
@@ -259,7 +259,7 @@ public class DaftarSoalKuisFisika : Soal
 
 		level_2[i] = new SoalKuis();
 		level_2[i].isi_soal = "Peristiwa yang terjadi pada pengisian akumulator merupakan perubahan bentuk energy dari?";
-		level_2[i].jawaban = "B";
+		level_2[i].jawaban = "C";
 		level_2[i].pilihanA = "energy kimia menjadi energy panas";
 		level_2[i].pilihanB = "energy kimia menjadi energy listrik";
 		level_2[i].pilihanC = "energy listrik menjadi energy kimia";
@@ -304,7 +304,7 @@ public class DaftarSoalKuisFisika : Soal
 
 		level_2[i] = new SoalKuis();
 		level_2[i].isi_soal = "Bunyi merambat paling cepat melalui?";
-		level_2[i].jawaban = "C";
+		level_2[i].jawaban = "D";
 		level_2[i].pilihanA = "ruang hampa";
 		level_2[i].pilihanB = "benda cair";
 		level_2[i].pilihanC = "benda gas";
@@ -756,7 +756,7 @@ public class DaftarSoalKuisFisika : Soal
 
 		level_4[i] = new SoalKuis();
 		level_4[i].isi_soal = "berikut ini besaran yang tidak memiliki satuan sama ...";
-		level_4[i].jawaban = "E";
+		level_4[i].jawaban = "D";
 		level_4[i].pilihanA = "usaha-energi";
 		level_4[i].pilihanB = "usaha-energi kinetik";
 		level_4[i].pilihanC = ".tenaga-usaha";

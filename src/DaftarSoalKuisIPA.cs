@@ -252,7 +252,7 @@ public class DaftarSoalKuisIPA : Soal
         // The question text is stored exactly as written, including the trailing dots and ellipsis
         // that mark the blank.
         level_2[i].isi_soal = "Kincir air yang berputar mendapat energi dari . . . .";
-        level_2[i].jawaban = "B";
+        level_2[i].jawaban = "A";
         level_2[i].pilihanA = "air";
         level_2[i].pilihanB = "angin";
         level_2[i].pilihanC = "matahari";
@@ -326,7 +326,7 @@ public class DaftarSoalKuisIPA : Soal
 
         level_2[i] = new SoalKuis();
         level_2[i].isi_soal = "Ilmu yang mempelajari tentang cuaca di sebut . . . .";
-        level_2[i].jawaban = "D";
+        level_2[i].jawaban = "B";
         level_2[i].pilihanA = "geologi";
         level_2[i].pilihanB = "meteorologi";
         level_2[i].pilihanC = "geografi";
@@ -906,7 +906,7 @@ public class DaftarSoalKuisIPA : Soal
 
         level_5[i] = new SoalKuis();
         level_5[i].isi_soal = "Embrio dalam telur akan memperoleh cadangan makanan dari ….";
-        level_5[i].jawaban = "A";
+        level_5[i].jawaban = "B";
         level_5[i].pilihanA = "plasenta";
         level_5[i].pilihanB = "dalam telur";
         level_5[i].pilihanC = "pembuluh darah";
@@ -918,7 +918,7 @@ public class DaftarSoalKuisIPA : Soal
         // 10.
         level_5[i] = new SoalKuis();
         level_5[i].isi_soal = "Penyerbukan serbuk sari dari 1 bunga jatuh ke putik bunga lain pada tumbuhan yang berbeda jenis yaitu?";
-        level_5[i].jawaban = "A";
+        level_5[i].jawaban = "B";
         level_5[i].pilihanA = "tetangga";
         level_5[i].pilihanB = "silang";
         level_5[i].pilihanC = "sendiri";

@@ -33,6 +33,46 @@ public class SoalTests {
 		Assert.Equal ("Skor: 0/0", host.question.text);
 	}
 
+	// Each question below, played in its level: the letter shows the right answer and is the only
+	// tap of the level that scores.
+	[Theory]
+	[InlineData (typeof(DaftarSoalKuisBahasa), 4, "Manakah di bawah ini yang termasuk kata baku", "C", "kuitansi")]
+	[InlineData (typeof(DaftarSoalKuisBahasa), 5, "Kata turunan di bawah ini", "C", "Tanggung jawab")]
+	[InlineData (typeof(DaftarSoalKuisBahasaIngris), 3, "Bogor is known as a rainy city", "C", "Clouds")]
+	[InlineData (typeof(DaftarSoalKuisBiologi), 2, "Bahan kimia pada rokok", "C", "Nikotin")]
+	[InlineData (typeof(DaftarSoalKuisBiologi), 2, "Ovarium adalah tempat", "D", "Pematangan ovum")]
+	[InlineData (typeof(DaftarSoalKuisBiologi), 2, "Ciri atau sifat pafa manusia", "C", "Sel gamet")]
+	[InlineData (typeof(DaftarSoalKuisBiologi), 3, "Hewan yang suhu tubuhnya tidak dipengaruhi", "A", "homoioterm ")]
+	[InlineData (typeof(DaftarSoalKuisBiologi), 3, "Seseorang akan terinfeksi cacing pita", "A", "larva sistiserkus ")]
+	[InlineData (typeof(DaftarSoalKuisBiologi), 4, "Sel pada Protista", "D", "eukariotik ")]
+	[InlineData (typeof(DaftarSoalKuisBiologi), 4, "Pembuatan tempe dari kedelai", "A", "Rhizopus dari divisi Zygomycota ")]
+	[InlineData (typeof(DaftarSoalKuisEkonomi), 1, "Yang dimaksud anggaran defisit", "D", "Jumlah anggaran belanja lebih besar dari jumlah anggaran pendapatan")]
+	[InlineData (typeof(DaftarSoalKuisEkonomi), 2, "Berikut ini yang merupakan arti dari titik impas", "D", "Besarnya konsumsi sama dengan besarnya pendapatan")]
+	[InlineData (typeof(DaftarSoalKuisEkonomi), 5, "Manusia perlu ketenangan dan keamanan", "B", "Rohani")]
+	[InlineData (typeof(DaftarSoalKuisEkonomi), 5, "Tindakan manusia untuk mencapai kemakmuran", "A", "Tindakan ekonomi")]
+	[InlineData (typeof(DaftarSoalKuisFisika), 1, "Benda yang bergerak jatuh bebas", "A", "gerak lurus berubah beraturan")]
+	[InlineData (typeof(DaftarSoalKuisFisika), 1, "Tujuan orang menggunakan katrol tetap", "D", "mengubah arah gaya")]
+	[InlineData (typeof(DaftarSoalKuisFisika), 2, "Peristiwa yang terjadi pada pengisian akumulator", "C", "energy listrik menjadi energy kimia")]
+	[InlineData (typeof(DaftarSoalKuisFisika), 2, "Bunyi merambat paling cepat", "D", "benda padat")]
+	[InlineData (typeof(DaftarSoalKuisFisika), 4, "berikut ini besaran yang tidak memiliki satuan sama", "D", "gaya-usaha")]
+	[InlineData (typeof(DaftarSoalKuisIPA), 2, "Kincir air yang berputar", "A", "air")]
+	[InlineData (typeof(DaftarSoalKuisIPA), 2, "Ilmu yang mempelajari tentang cuaca", "B", "meteorologi")]
+	[InlineData (typeof(DaftarSoalKuisIPA), 5, "Embrio dalam telur", "B", "dalam telur")]
+	[InlineData (typeof(DaftarSoalKuisIPA), 5, "Penyerbukan serbuk sari dari 1 bunga", "B", "silang")]
+	public void GradesTheRightAnswerRight (Type bank, int level, string question, string letter, string answer) {
+		Host host = SceneTests.Kuis (1080, 1920, bank, level);
+		Soal.SoalKuis[] soal = host.soal.daftarSemuaSoal [level - 1].soal;
+		for (int i = 0; i < soal.Length; i++) {
+			if (host.question.text.StartsWith (question)) {
+				Assert.Equal (answer, host.options ["ABCD".IndexOf (letter)].text);
+				host.Tap (letter);
+			} else {
+				host.Tap (soal [i].jawaban == "A" ? "B" : "A");
+			}
+		}
+		Assert.Equal ("Skor: 1/" + soal.Length, host.question.text);
+	}
+
 	public static IEnumerable<object[]> Banks () {
 		return Host.Banks ().Select (bank => new object[] { bank });
 	}
