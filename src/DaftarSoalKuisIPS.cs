@@ -264,7 +264,7 @@ public class DaftarSoalKuisIPS : Soal {
 		
 		level_2[i] = new SoalKuis ();
 		level_2[i].isi_soal = "Bagian yang menjorok ke darat dan sering dibangun pelabuhan disebut?";
-		level_2 [i].jawaban = "A";
+		level_2 [i].jawaban = "D";
 		level_2 [i].pilihanA = "tanjung";
 		level_2 [i].pilihanB = "selat";
 		level_2 [i].pilihanC = "pantai";
@@ -920,7 +920,7 @@ public class DaftarSoalKuisIPS : Soal {
 		
 		level_5[i] = new SoalKuis ();
 		level_5[i].isi_soal = " Gunung Pagon merupakan gunung tertinggi di negara ....";
-		level_5 [i].jawaban = "D";
+		level_5 [i].jawaban = "B";
 		level_5 [i].pilihanA = "Malaysia";
 		level_5 [i].pilihanB = "Brunai Darusalam";
 		level_5 [i].pilihanC = "Vietnam";

@@ -629,7 +629,7 @@ public class DaftarSoalKuisKewarganegaraan : Soal
 		id++;
 		level_4[id]= new SoalKuis();
 		level_4[id].isi_soal =  "Contoh perbuatan yang mencerminkan hidup berdemokrasi adalah ....";
-		level_4[id].jawaban= "B";		
+		level_4[id].jawaban= "A";		
 		level_4[id].pilihanA = "Tidak membeda-bedakan teman dalam bergaul";
 		level_4[id].pilihanB = "Memaksakan kehendak kepada orang lain";
 		level_4[id].pilihanC = "Tidak menghargai pendapat orang lain";
@@ -685,7 +685,7 @@ public class DaftarSoalKuisKewarganegaraan : Soal
 		id++;
 		level_4[id]= new SoalKuis();
 		level_4[id].isi_soal =  "Badan yang berfungsi menetapkan peraturan desa bersama Kepala Desa adalah ....";
-		level_4[id].jawaban= "C";		
+		level_4[id].jawaban= "B";		
 		level_4[id].pilihanA = "RT";
 		level_4[id].pilihanB = "BPD";
 		level_4[id].pilihanC = "RW";
@@ -879,7 +879,7 @@ public class DaftarSoalKuisKewarganegaraan : Soal
 		id++;
 		level_5[id]= new SoalKuis();
 		level_5[id].isi_soal =  "Ada dua jenis peraturan perundang-undangan menurut wilayah berlakunya, yaitu . . .";
-		level_5[id].jawaban= "C";		
+		level_5[id].jawaban= "A";		
 		level_5[id].pilihanA = "Perundang-undangan tingkat pusat dan tingkat daerah";
 		level_5[id].pilihanB = "Undang-undang dasae dan undang-undang";
 		level_5[id].pilihanC = "Peraturan presiden dan peraturan menteri";

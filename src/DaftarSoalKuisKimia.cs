@@ -249,7 +249,7 @@ public class DaftarSoalKuisKimia : Soal
         //soal nomor 19 level 1
         level_1[indeks] = new Soal.SoalKuis();
         level_1[indeks].isi_soal = "Zat-zat berikut yang mempunyai pH paling tinggi adalah …. ";
-        level_1[indeks].jawaban = "B";
+        level_1[indeks].jawaban = "D";
         level_1[indeks].pilihanA = "asam sitrat";
         level_1[indeks].pilihanB = "asam sulfat";
         level_1[indeks].pilihanC = "asam nitrat";
@@ -635,7 +635,7 @@ public class DaftarSoalKuisKimia : Soal
 
         level_3[indeks] = new Soal.SoalKuis();
         level_3[indeks].isi_soal = "Diantarazat berikut, yang bersifat elektrolit lemah dan berikatan kovalen setelah dilarutkan dalam air adalah.. ";
-        level_3[indeks].jawaban = "A";
+        level_3[indeks].jawaban = "C";
         level_3[indeks].pilihanA = "MgCl2";
         level_3[indeks].pilihanB = "NH4Cl";
         level_3[indeks].pilihanC = "CH3COOH";
@@ -710,7 +710,7 @@ public class DaftarSoalKuisKimia : Soal
 
         level_4[indeks] = new Soal.SoalKuis();
         level_4[indeks].isi_soal = "Campuran yang merupakan larutan penyangga adalah ….";
-        level_4[indeks].jawaban = "D";
+        level_4[indeks].jawaban = "B";
         level_4[indeks].pilihanA = "H2CO3 dan (NH4)2SO4";
         level_4[indeks].pilihanB = "NH3 dan NH4Cl";
         level_4[indeks].pilihanC = "HCl dan NaCl";
@@ -782,7 +782,7 @@ public class DaftarSoalKuisKimia : Soal
 
         level_4[indeks] = new Soal.SoalKuis();
         level_4[indeks].isi_soal = "Indikator fenolftalein akan berubah warna menjadi merah dalam larutan ...";
-        level_4[indeks].jawaban = "B";
+        level_4[indeks].jawaban = "C";
         level_4[indeks].pilihanA = "NH4Cl ";
         level_4[indeks].pilihanB = "K2SO4 ";
         level_4[indeks].pilihanC = ".CH3COONa ";
@@ -818,7 +818,7 @@ public class DaftarSoalKuisKimia : Soal
 
         level_4[indeks] = new Soal.SoalKuis();
         level_4[indeks].isi_soal = "Peristiwa perpindahan electron berlangsung pada pembentukan senyawa...";
-        level_4[indeks].jawaban = "C";
+        level_4[indeks].jawaban = "D";
         level_4[indeks].pilihanA = "HBr";
         level_4[indeks].pilihanB = "NH3";
         level_4[indeks].pilihanC = "AlH3";

@@ -302,7 +302,7 @@ public class DaftarSoalKuisLogika : Soal {
         soal_num++;
         level_2[soal_num] = new Soal.SoalKuis();
         level_2[soal_num].isi_soal = "Berbaris bukan tentara, meletus bukan balon. Apakah itu?";
-        level_2[soal_num].jawaban = "";
+        level_2[soal_num].jawaban = "D";
         level_2[soal_num].pilihanA = "Gas Elpiji";
         level_2[soal_num].pilihanB = "Petasan";
         level_2[soal_num].pilihanC = "Kembang api";
@@ -547,7 +547,7 @@ public class DaftarSoalKuisLogika : Soal {
         soal_num++;
         level_3[soal_num] = new Soal.SoalKuis();
         level_3[soal_num].isi_soal = "Seorang pengacara memiliki saudara imam masjid. Dia ingin menjadi imam tapi tidak boleh. Mengapa?";
-        level_3[soal_num].jawaban = "";
+        level_3[soal_num].jawaban = "D";
         level_3[soal_num].pilihanA = "Dia tidak fasih";
         level_3[soal_num].pilihanB = "Dia belum berlatih";
         level_3[soal_num].pilihanC = "Dia seorang pengacara";
@@ -807,7 +807,7 @@ public class DaftarSoalKuisLogika : Soal {
         soal_num++;
         level_5[soal_num] = new Soal.SoalKuis();
         level_5[soal_num].isi_soal = "Bagaimana caramu menjatuhkan sebutir telur mentah dari ketinggian menuju lantai tanpa memecahkannya?";
-        level_5[soal_num].jawaban = "";
+        level_5[soal_num].jawaban = "D";
         level_5[soal_num].pilihanA = "Telur dilapisi busa";
         level_5[soal_num].pilihanB = "Telur direbus dulu";
         level_5[soal_num].pilihanC = "Dilempar dengan pelan";

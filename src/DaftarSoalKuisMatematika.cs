@@ -439,7 +439,7 @@ public class DaftarSoalKuisMatematika : Soal {
         a++;
         level_3[a] = new Soal.SoalKuis();
         level_3[a].isi_soal = "Luas trapezium dengan tinggi 10 cm dan sisi sejajarnya 12 cm dan 20 cm adalah?";
-        level_3[a].jawaban = "C";
+        level_3[a].jawaban = "A";
         level_3[a].pilihanA = "160 cm²";
         level_3[a].pilihanB = "240 cm²";
         level_3[a].pilihanC = "640 cm²";
@@ -679,7 +679,7 @@ public class DaftarSoalKuisMatematika : Soal {
         level_4[a].pilihanD = "7";
         a++;
         level_4[a] = new Soal.SoalKuis();
-        level_4[a].isi_soal = "Diketahui segitiga PQR dengan P(0, 1, 4), Q(2, -3, 2), dan R(-1, 0, 2). Besar sudut PQR adalah..";
+        level_4[a].isi_soal = "Diketahui segitiga PQR dengan P(0, 1, 4), Q(2, -3, 2), dan R(-1, 0, 2). Besar sudut PRQ adalah..";
         level_4[a].jawaban = "B";
         level_4[a].pilihanA = "120 derajat";
         level_4[a].pilihanB = "90 derajat";

@@ -141,7 +141,7 @@ public class DaftarSoalKuisSejarah : Soal
         i++;
         level_1[i] = new SoalKuis();
         level_1[i].isi_soal = "Pendiri Kerajaan Kutai adalah . . . .";
-        level_1[i].jawaban = "D";
+        level_1[i].jawaban = "A";
         level_1[i].pilihanA = "Kundungga";
         level_1[i].pilihanB = "Aswawarman";
         level_1[i].pilihanC = "Tunggul Ametung";

@@ -515,7 +515,7 @@ public class DaftarSoalKuisSosiologi : Soal {
 		level_3[i] = new SoalKuis ();
 
 		level_3[i].isi_soal = "Dalam melaksanakan proses belajar mengajar agar interaksi sosial antara guru dan siswa bisa lancar dan berlangsung seimbang, maka diterapkan CBSA (Cara Belajar Siswa Aktif). Dari contoh di atas dapat disimpulkan bahwa interaksi merupakan proses terjadinya ........";
-		level_3[i].jawaban 	= "A";
+		level_3[i].jawaban 	= "B";
 		level_3[i].pilihanA = "Status dan peran";
 		level_3[i].pilihanB = "Aksi dan reaksi"; 		
 		level_3[i].pilihanC = "Individu dan kelompok";			
@@ -680,7 +680,7 @@ public class DaftarSoalKuisSosiologi : Soal {
 		level_3[i] = new SoalKuis ();
 
 		level_3[i].isi_soal = "Seorang yang memiliki latar belakang sebagai guru SD berhasil menjadi pengusaha yang sukses (konglomerat). Contoh tersebut menunjukkan telah terjadi mobilitas ........";
-		level_3[i].jawaban 	= "C";
+		level_3[i].jawaban 	= "B";
 		level_3[i].pilihanA = "Horizontal";
 		level_3[i].pilihanB = "Vertikal naik"; 		
 		level_3[i].pilihanC = "Vertikal turun";			

@@ -853,7 +853,7 @@ public class DaftarSoalKuisTekateki : Soal
 		
 		level_5 [i] = new SoalKuis ();
 		level_5 [i].isi_soal = "Kakinya ada 4 dan bisa terbang. Apakah itu?"; 
-		level_5 [i].jawaban = "";
+		level_5 [i].jawaban = "B";
 		level_5 [i].pilihanA = "Kuda terbang(Pegasus)";
 		level_5 [i].pilihanB = "2 Burung terbang";
 		level_5 [i].pilihanC = "Naga";

@@ -545,7 +545,7 @@ public class DaftarSoalKuisTeknologi : Soal
 
         level_3[number] = new SoalKuis();
         level_3[number].isi_soal      = "Suatu website yang digunakan untuk mencari informasi pada internet disebut?";
-        level_3[number].jawaban       = "B";
+        level_3[number].jawaban       = "C";
         level_3[number].pilihanA      = "downloader";
         level_3[number].pilihanB      = "social media";
         level_3[number].pilihanC      = "search engine";
@@ -990,7 +990,7 @@ public class DaftarSoalKuisTeknologi : Soal
 
         level_5[number] = new SoalKuis();
         level_5[number].isi_soal      = "kepanjangan dari modem adalah?";
-        level_5[number].jawaban       = "A";
+        level_5[number].jawaban       = "C";
         level_5[number].pilihanA      = "Moderator Demodulator";
         level_5[number].pilihanB      = "Moderator Demodulasi";
         level_5[number].pilihanC      = "Modulasi Demodulasi";

@@ -1052,7 +1052,7 @@ public class DaftarSoalMillionaireEn : Soal {
 		soal_11 [y].pilihanB = "Ferdinand I";
 		soal_11 [y].pilihanC = "Carl VIII";
 		soal_11 [y].pilihanD = "Philip II";
-		soal_11 [y].jawaban = "A";
+		soal_11 [y].jawaban = "D";
 		y = y + 1;
 
 		soal_11 [y] = new Soal.SoalKuis ();
@@ -1458,7 +1458,7 @@ public class DaftarSoalMillionaireEn : Soal {
 		soal_15 [y].pilihanB = "Augustinians ";
 		soal_15 [y].pilihanC = "Cistercians";
 		soal_15 [y].pilihanD = "Trinitatis";
-		soal_15 [y].jawaban = "B";
+		soal_15 [y].jawaban = "A";
 		y = y + 1;
 
 		soal_15 [y] = new Soal.SoalKuis ();

@@ -548,7 +548,7 @@ public class DaftarSoalMillionaireId : Soal {
 		
 		soal_5[a] = new SoalKuis();
 		soal_5[a].isi_soal = "Kerajaan Islam yang berdiri pertama kali \n di Indonesia adalah";
-		soal_5[a].jawaban = "C";
+		soal_5[a].jawaban = "D";
 		soal_5[a].pilihanA = @"Demak";
 		soal_5[a].pilihanB = @"Samudera Pasai";
 		soal_5[a].pilihanC = @"Mataram";
