@@ -136,7 +136,7 @@ public class DaftarSoalKuisGeografi : Soal {
         idx++;
         level_1[idx] = new SoalKuis();
         level_1[idx].isi_soal = "Jenis gas yang keluar dari gunung berapi yang berupa uap air dinamakan ...";
-        level_1[idx].jawaban = "A";
+        level_1[idx].jawaban = "D";
         level_1[idx].pilihanA = "Geyser";
         level_1[idx].pilihanB = "Mofet";
         level_1[idx].pilihanC = "Solfatar";
@@ -152,7 +152,7 @@ public class DaftarSoalKuisGeografi : Soal {
         idx++;
         level_1[idx] = new SoalKuis();
         level_1[idx].isi_soal = "Alat yang digunakan untuk mengukur kekuatan gempa disebut ...";
-        level_1[idx].jawaban = "D";
+        level_1[idx].jawaban = "B";
         level_1[idx].pilihanA = "Vulkanologi";
         level_1[idx].pilihanB = "Seismograf";
         level_1[idx].pilihanC = "Seismologi";
@@ -237,7 +237,7 @@ public class DaftarSoalKuisGeografi : Soal {
         idx++;
         level_2[idx] = new SoalKuis();
         level_2[idx].isi_soal = "Ibu kota negara Brasil adalah...";
-        level_2[idx].jawaban = "D";
+        level_2[idx].jawaban = "A";
         level_2[idx].pilihanA = "Brasilia";
         level_2[idx].pilihanB = "Kinshasa";
         level_2[idx].pilihanC = "Recife";
@@ -462,7 +462,7 @@ public class DaftarSoalKuisGeografi : Soal {
         idx++;
         level_3[idx] = new SoalKuis();
         level_3[idx].isi_soal = "Tokoh Yunani yang mendukung Pandangan Geosentris bahwa Bumi adalah pusat Jagat Raya adalah ...";
-        level_3[idx].jawaban = "D";
+        level_3[idx].jawaban = "B";
         level_3[idx].pilihanA = "Erasthothenes";
         level_3[idx].pilihanB = "Aristoteles";
         level_3[idx].pilihanC = "Nicolaus Copernicus";
@@ -586,7 +586,7 @@ public class DaftarSoalKuisGeografi : Soal {
         idx++;
         level_4[idx] = new SoalKuis();
         level_4[idx].isi_soal = "Yang termasuk dalam biochore adalah...";
-        level_4[idx].jawaban = "D";
+        level_4[idx].jawaban = "A";
         level_4[idx].pilihanA = "Sabana";
         level_4[idx].pilihanB = "Pegunungan";
         level_4[idx].pilihanC = "Atmosfer bumi";
@@ -626,7 +626,7 @@ public class DaftarSoalKuisGeografi : Soal {
         idx++;
         level_4[idx] = new SoalKuis();
         level_4[idx].isi_soal = "Garis khayal dalam peta yang menghubungkan daerah yang mengalami gempa yang sama disebut...";
-        level_4[idx].jawaban = "D";
+        level_4[idx].jawaban = "A";
         level_4[idx].pilihanA = "Isoseista";
         level_4[idx].pilihanB = "Makroseisme";
         level_4[idx].pilihanC = "Mikroseisme";
@@ -886,7 +886,7 @@ public class DaftarSoalKuisGeografi : Soal {
         idx++;
         level_5[idx] = new SoalKuis();
         level_5[idx].isi_soal = "Ilmu yang mempelajari lautan, antara lain tentang sifat air laut dan gerakan air laut disebut...";
-        level_5[idx].jawaban = "A";
+        level_5[idx].jawaban = "D";
         level_5[idx].pilihanA = "Hidrologi";
         level_5[idx].pilihanB = "Klimatologi";
         level_5[idx].pilihanC = "Meteorology";
