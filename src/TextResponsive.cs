@@ -13,7 +13,7 @@ public class TextResponsive : MonoBehaviour {
 	}
 
 	private void SetScale () {
-		widthHeightRatio = (float)Screen.width / (float)Screen.height;
+		widthHeightRatio = (float)Screen.width / Screen.height;
 		// Y scale follows width/height; 1080x1920 gives 0.5625 * 0.1 = 0.05625.
 		myTrans.localScale = new Vector3(scaleOnRatio1.x, widthHeightRatio * scaleOnRatio1.y, 1f);
 	}

@@ -10,11 +10,9 @@ public class TextSizeScreen : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		float a = Screen.height;
-		float b = Screen.width;
 		// Height/width is rounded to one decimal; 1920x1280 gives 1.5 (set 1), 2048x1536 gives 1.3
 		// (set 2).
-		if ((a/b).ToString("F1").Equals("1.5")){
+		if (((float)Screen.height / Screen.width).ToString("F1").Equals("1.5")){
 			text.GetComponent <RectTransform> ().sizeDelta = new Vector2 (width1, height1);
 			text.GetComponent <RectTransform> ().anchoredPosition = new Vector2(x1, y1);
 			text.GetComponent <Text>().fontSize = size1;
