@@ -12,11 +12,11 @@ public class DaftarSoalKuisEkonomi : Soal
     /// initializer. If that size is below 20, the initiate methods throw IndexOutOfRangeException.
     /// If it is above 20, the extra slots stay null.
     /// </summary>
-    public SoalKuis[] level_1 = new SoalKuis[(20)];
-    public SoalKuis[] level_2 = new SoalKuis[(20)];
-    public SoalKuis[] level_3 = new SoalKuis[(20)];
-    public SoalKuis[] level_4 = new SoalKuis[(20)];
-    public SoalKuis[] level_5 = new SoalKuis[(20)];
+    public SoalKuis[] level_1 = new SoalKuis[20];
+    public SoalKuis[] level_2 = new SoalKuis[20];
+    public SoalKuis[] level_3 = new SoalKuis[20];
+    public SoalKuis[] level_4 = new SoalKuis[20];
+    public SoalKuis[] level_5 = new SoalKuis[20];
 
     /// <summary>
     /// Builds all five levels and then wires them into daftarSemuaSoal. Slot i holds level i+1, so

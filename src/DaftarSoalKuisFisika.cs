@@ -16,11 +16,6 @@ public class DaftarSoalKuisFisika : Soal
 	public SoalKuis[] level_5 = new SoalKuis[20];
 
 	/// <summary>
-	/// Nothing is built here. The arrays stay empty of questions until setSoal runs.
-	/// </summary>
-	public DaftarSoalKuisFisika() { }
-
-	/// <summary>
 	/// Fills all five levels, then publishes them into daftarSemuaSoal. The list must have at least
 	/// five slots, or the assignments below throw IndexOutOfRangeException. Any slots past index 4
 	/// get an empty DaftarSoal whose soal is never set here.

@@ -62,9 +62,7 @@ public class DaftarSoalKuisTokoh : Soal {
 		// A single counter is shared by all entries, so each block must begin with i++ except the
 		// first. A missing increment overwrites the previous question. An extra increment skips a
 		// slot, which stays null, and pushes the last entry out of range.
-		int i; 
-		
-		i = 0;
+		int i = 0;
 		// A new object is needed for every slot, because the array starts out holding only null
 		// references.
 		level_1[i] = new SoalKuis();
@@ -258,9 +256,7 @@ public class DaftarSoalKuisTokoh : Soal {
 	/// answer-letter rule as level_1.
 	/// </summary>
 	public void initiate_level_2(){
-		int i; 
-		
-		i = 0;
+		int i = 0;
 		level_2[i] = new SoalKuis();
 		level_2[i].isi_soal = "Atom apakah yang ditemukan oleh Oersted?";
 		level_2[i].jawaban = "B";
@@ -450,9 +446,7 @@ public class DaftarSoalKuisTokoh : Soal {
 	/// as the earlier levels.
 	/// </summary>
 	public void initiate_level_3(){
-		int i; 
-		
-		i = 0;
+		int i = 0;
 		level_3[i] = new SoalKuis();
 		level_3[i].isi_soal = "Siapakah penyusun table periodic?";
 		level_3[i].jawaban = "B";
@@ -641,9 +635,7 @@ public class DaftarSoalKuisTokoh : Soal {
 	/// options, and only the jawaban letter distinguishes which option is right for each.
 	/// </summary>
 	public void initiate_level_4(){
-		int i; 
-		
-		i = 0;
+		int i = 0;
 		level_4[i] = new SoalKuis();
 		level_4[i].isi_soal = "Siapakah penemu Klasifikasi Hewan Dan Tumbuhan?";
 		// In this group the options stay in the same order from question to question while the
@@ -832,9 +824,7 @@ public class DaftarSoalKuisTokoh : Soal {
 	/// as the earlier levels.
 	/// </summary>
 	public void initiate_level_5(){
-		int i; 
-		
-		i = 0;
+		int i = 0;
 		level_5[i] = new SoalKuis();
 		level_5[i].isi_soal = "Siapakah penemu mesin hitung?";
 		level_5[i].jawaban = "C";

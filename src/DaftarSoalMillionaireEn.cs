@@ -37,14 +37,6 @@ public class DaftarSoalMillionaireEn : Soal {
     public Soal.SoalKuis[] soal_15 = new Soal.SoalKuis[5];
     
     /// <summary>
-    /// Deliberately empty. All filling happens in setSoal, so creating the object leaves every slot
-    /// of the soal_ arrays null.
-    /// </summary>
-    public DaftarSoalMillionaireEn() {
-        
-    }
-    
-    /// <summary>
     /// Fills all fifteen levels, then points each entry of daftarSemuaSoal at its level array.
     /// Arrays are reference types, so each level shares the array object itself rather than a copy.
     /// Later changes to soal_1 through soal_15 show up through daftarSemuaSoal too.
