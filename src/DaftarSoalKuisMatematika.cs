@@ -35,16 +35,16 @@ public class DaftarSoalKuisMatematika : Soal {
         // is dropped. This loop runs over the whole length of daftarSemuaSoal, while the
         // assignments below write only slots 0 to 4. A length below five throws on the first
         // missing index, and slots past index 4 are left with a null soal.
-        for (int i = 0; i < this.daftarSemuaSoal.Length; i++) {
-            this.daftarSemuaSoal[i] = new Soal.DaftarSoal();
+        for (int i = 0; i < daftarSemuaSoal.Length; i++) {
+            daftarSemuaSoal[i] = new Soal.DaftarSoal();
         }
         // Slot index n holds level n + 1. The level arrays themselves are stored here, not copies,
         // so later changes to level_1 through level_5 show through daftarSemuaSoal.
-        this.daftarSemuaSoal[0].soal = level_1;
-        this.daftarSemuaSoal[1].soal = level_2;
-        this.daftarSemuaSoal[2].soal = level_3;
-        this.daftarSemuaSoal[3].soal = level_4;
-        this.daftarSemuaSoal[4].soal = level_5;
+        daftarSemuaSoal[0].soal = level_1;
+        daftarSemuaSoal[1].soal = level_2;
+        daftarSemuaSoal[2].soal = level_3;
+        daftarSemuaSoal[3].soal = level_4;
+        daftarSemuaSoal[4].soal = level_5;
     }
 
     /// <summary>

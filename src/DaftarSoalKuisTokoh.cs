@@ -46,11 +46,11 @@ public class DaftarSoalKuisTokoh : Soal {
 		// These five fixed indices require daftarSemuaSoal.Length to be at least 5. A shorter
 		// array throws IndexOutOfRangeException here, after the loop above has already replaced
 		// the earlier slots. Index 0 is level 1, and each following index is the next level up.
-		daftarSemuaSoal[0].soal = this.level_1;
-		daftarSemuaSoal[1].soal = this.level_2;
-		daftarSemuaSoal[2].soal = this.level_3;
-		daftarSemuaSoal[3].soal = this.level_4;
-		daftarSemuaSoal[4].soal = this.level_5;
+		daftarSemuaSoal[0].soal = level_1;
+		daftarSemuaSoal[1].soal = level_2;
+		daftarSemuaSoal[2].soal = level_3;
+		daftarSemuaSoal[3].soal = level_4;
+		daftarSemuaSoal[4].soal = level_5;
 	}
 	
 	/// <summary>
